@@ -1,6 +1,6 @@
 /*
  * Stand-in for the Oracle client and server (see README): the parameters of an OracleCommand and the
- * Oracle types that the adapters name. Their values are handed on to SQLite as they are.
+ * Oracle types that the adapters name. OracleCommand hands their values on to SQLite.
  */
 namespace Oracle.ManagedDataAccess.Client {
     
@@ -21,8 +21,6 @@ namespace Oracle.ManagedDataAccess.Client {
     
     public sealed class OracleParameter : global::System.Data.Common.DbParameter {
         
-        private global::System.Data.DataRowVersion _sourceVersion = global::System.Data.DataRowVersion.Current;
-        
         public OracleDbType OracleDbTypeEx { get; set; }
         
         public override global::System.Data.DbType DbType { get; set; }
@@ -39,14 +37,7 @@ namespace Oracle.ManagedDataAccess.Client {
         
         public override bool SourceColumnNullMapping { get; set; }
         
-        public override global::System.Data.DataRowVersion SourceVersion {
-            get {
-                return this._sourceVersion;
-            }
-            set {
-                this._sourceVersion = value;
-            }
-        }
+        public override global::System.Data.DataRowVersion SourceVersion { get; set; } = global::System.Data.DataRowVersion.Current;
         
         public override object Value { get; set; }
         

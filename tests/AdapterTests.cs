@@ -257,8 +257,15 @@ namespace OxyWebService.Tests {
                 AddLogEntry(stationLog, 2, "OK");
                 Assert.Equal(ConnectionState.Open, connection.State);
                 outbox.Transaction.Commit();
+                // A transaction disposed without a commit is rolled back, and later writes commit alone.
+                using (OracleTransaction dropped = connection.BeginTransaction()) {
+                    outbox.Transaction = dropped;
+                    AddMessage(outbox, 3, "NEW");
+                }
+                outbox.Transaction = null;
+                AddMessage(outbox, 4, "NEW");
             }
-            Assert.Equal(new decimal[] { 2 }, Ids(new ADS_OXY_OUTBOXTableAdapter().GetData()));
+            Assert.Equal(new decimal[] { 2, 4 }, Ids(new ADS_OXY_OUTBOXTableAdapter().GetData()));
             Assert.Equal(new decimal[] { 2 }, Ids(new ADS_OXY_STATION_LOGTableAdapter().GetData()));
         }
         

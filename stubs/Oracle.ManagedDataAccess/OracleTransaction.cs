@@ -36,5 +36,13 @@ namespace Oracle.ManagedDataAccess.Client {
             this.Sqlite.Rollback();
             this._connection.CurrentTransaction = null;
         }
+        
+        // As in Oracle, a transaction disposed before its commit or rollback is rolled back.
+        protected override void Dispose(bool disposing) {
+            if ((disposing && (this._connection.CurrentTransaction == this))) {
+                this.Rollback();
+            }
+            base.Dispose(disposing);
+        }
     }
 }

@@ -10,14 +10,6 @@
  * assign Connection and Transaction, which copy the value onto every command.
  */
 namespace OxyWebService.WeldarelOracleTableAdapters {
-    using System;
-    using System.Data;
-    using System.Data.SqlClient;
-    using System.ComponentModel;
-    using Oracle.ManagedDataAccess.Client;
-    using Oracle.ManagedDataAccess.Types;
-    using System.Xml.Serialization;
-
     /// <summary>
     /// Each instance owns its own connection, adapter and command set, and every read or write
     /// method overwrites shared command state (the adapter's SelectCommand and the parameter

@@ -58,7 +58,7 @@ namespace OxyWebService.WeldarelOracleTableAdapters {
                 }
                 for (int i = 0; (i < this.CommandCollection.Length); i = (i + 1)) {
                     if ((this.CommandCollection[i] != null)) {
-                        ((global::Oracle.ManagedDataAccess.Client.OracleCommand)(this.CommandCollection[i])).Connection = value;
+                        this.CommandCollection[i].Connection = value;
                     }
                 }
             }
@@ -758,5 +758,3 @@ namespace OxyWebService.WeldarelOracleTableAdapters {
         }
     }
 }
-
-#pragma warning restore 1591

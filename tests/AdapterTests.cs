@@ -282,7 +282,7 @@ namespace OxyWebService.Tests {
             for (int i = 0; (i < ids.Length); i = (i + 1)) {
                 ids[i] = ((decimal)(table.Rows[i][0]));
             }
-            global::System.Array.Sort(ids);
+            Array.Sort(ids);
             return ids;
         }
         
